@@ -7,6 +7,12 @@ namespace UAsset01.WS_WRS1 {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.42")]
     public delegate void Port20CompletedEventHandler(object sender, Port20CompletedEventArgs e);
+
+    public class Port00CompletedEventArgs : System.EventArgs { }
+
+    public class Port10CompletedEventArgs : System.EventArgs { }
+
+    public class Port20CompletedEventArgs : System.EventArgs { }
 }
 
 namespace UAsset01.wr_FileService21 {
@@ -16,4 +22,8 @@ namespace UAsset01.wr_FileService21 {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.42")]
     public delegate void getFileCompletedEventHandler(object sender, getFileCompletedEventArgs e);
+
+    public class addFileCompletedEventArgs : System.EventArgs { }
+
+    public class getFileCompletedEventArgs : System.EventArgs { }
 }
