@@ -11,13 +11,13 @@ namespace UAsset01 {
         /// <summary>
         /// Sends one block of the file starting at nPos.
         /// </summary>
-        public String putFile(string cFileName, long nPos, long nBlock, byte[] bytThumb) {
+        public String putFile(string cFileName, long nPos, long nBlock, byte[] bytBlock) {
             WS_WRS1.wr_WS1 wst1 = new WS_WRS1.wr_WS1();
             ArrayList al1 = new ArrayList();
             al1.Add(cFileName);
             al1.Add(nPos);
             al1.Add(nBlock);
-            al1.Add(bytThumb);
+            al1.Add(bytBlock);
             // The target is sent as "WS_WRS1.wrs1_FileService1" and the arguments travel by
             // position, so their order must match the service.
             return wst1.Port10(cNamespace + "." + cClass,

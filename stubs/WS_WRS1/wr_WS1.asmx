@@ -25,10 +25,10 @@ namespace WS_WRS1 {
     }
 
     public class wrs1_FileService1 {
-        public long putFile(String cFileName, long nPos, long nBlock, byte[] bytThumb) {
+        public long putFile(String cFileName, long nPos, long nBlock, byte[] bytBlock) {
             using (FileStream fs1 = new FileStream(cFileName, FileMode.OpenOrCreate)) {
                 fs1.Position = nPos;
-                fs1.Write(bytThumb, 0, (int)nBlock);
+                fs1.Write(bytBlock, 0, (int)nBlock);
                 return fs1.Length;
             }
         }
